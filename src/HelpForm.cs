@@ -409,7 +409,7 @@ All rights reserved.
   <thead>
     <tr>
       <th>呼び径(A)</th><th>90°エルボ</th><th>45°エルボ</th><th>90°T(分流)</th>
-      <th>90°T(直流)</th><th>仕切弁</th><th>逆止弁</th><th>アングル弁</th>
+      <th>90°T(直流)</th><th>仕切弁</th><th>玉形弁</th><th>アングル弁</th>
       <th>逆止弁スイング型</th><th>逆止弁衝撃吸収式</th><th>Y形ストレーナー</th>
     </tr>
   </thead>
