@@ -31,19 +31,16 @@ namespace PipeKValueApp
             var tabs = new TabControl { Dock = DockStyle.Fill };
             tabs.TabPages.Clear();
 
-            // 1) アプリ情報
             tabs.TabPages.Add(CreateTab("アプリ情報",
 @"ソフト名 : 設備配管設計アシスト（相当長法対応）
 バージョン : 1.0.0
 リリース日 : 2025-05-17"));
 
-            // 2) 概要
             tabs.TabPages.Add(CreateTab("概要",
 @"本アプリは建築設備設計基準に準拠し、直管相当長法で配管抵抗を算出する Windows デスクトップツールです。
 直管の摩擦損失はヘイゼン-ウィリアムズ式で自動計算し、継手・弁類は局部抵抗の相当長から求めます。
 配管抵抗（kPa）と手入力抵抗を合算し、余裕係数を掛けて全揚程(m)まで一括で算出できます。"));
 
-            // （以下、「使い方」「計算条件」「注意事項」「免責事項」「ライセンス」「更新履歴」タブを続ける）
             tabs.TabPages.Add(CreateTab("使い方",
 @"【基本操作】
 
