@@ -5,7 +5,7 @@ using Xunit;
 namespace PipeKValueApp.Tests
 {
     /// <summary>
-    /// One test a job of the help window, each on a new HelpForm as the program creates it.
+    /// Tests of the help window, each on a new HelpForm as the program creates it.
     /// </summary>
     public class HelpFormTests
     {
@@ -15,7 +15,7 @@ namespace PipeKValueApp.Tests
         };
 
         /// <summary>
-        /// Job 1: caption, size, one tab control filling the form with nine tabs in order, and
+        /// Caption, size, one tab control filling the form with nine tabs in order, and
         /// disposal reaching the tab control.
         /// </summary>
         [Fact]
@@ -35,7 +35,7 @@ namespace PipeKValueApp.Tests
         }
 
         /// <summary>
-        /// Job 2: each text topic is one read-only, multi-line, vertically scrolling TextBox that
+        /// Each text topic is one read-only, multi-line, vertically scrolling TextBox that
         /// fills its page and shows the topic's text with "\r\n" line breaks only.
         /// </summary>
         [Fact]
@@ -63,7 +63,7 @@ namespace PipeKValueApp.Tests
         }
 
         /// <summary>
-        /// Job 3: the equivalent-length tab is one WebBrowser filling the page, with script-error
+        /// The equivalent-length tab is one WebBrowser filling the page, with script-error
         /// dialogs, the context menu and dropping all off.
         /// </summary>
         [Fact]
